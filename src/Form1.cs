@@ -46,7 +46,7 @@ namespace ValidadorEstoque
             };
             rodapeTO rodape = new rodapeTO
             {
-                TpRegistro = r[0], TotalSaldo1 = r[1], ICMSDevido1 = r[2], ICMSRecolher1 = r[3],
+                TpRegistro = r[0], TotalSaldo = r[1], ICMSDevido = r[2], ICMSRecolher = r[3],
                 NumParcelas = r[4], Linha = linhas.Length.ToString()
             };
 
@@ -64,9 +64,9 @@ namespace ValidadorEstoque
                 "Transmissão: " + midia.Dttransmissao + " " + midia.Hrtransmissao,
                 "Versão: " + midia.Versaodoc,
                 "Tamanho: " + midia.TamArquivo,
-                "Saldo total: " + rodape.TotalSaldo1,
-                "ICMS devido: " + rodape.ICMSDevido1,
-                "ICMS a recolher: " + rodape.ICMSRecolher1,
+                "Saldo total: " + rodape.TotalSaldo,
+                "ICMS devido: " + rodape.ICMSDevido,
+                "ICMS a recolher: " + rodape.ICMSRecolher,
                 "Parcelas: " + rodape.NumParcelas,
                 "Linha do rodapé: " + rodape.Linha,
                 "",

@@ -14,30 +14,26 @@ namespace ValidadorEstoque.TO
             set { tpRegistro = value; }
         }
          
-         /// <summary>
-         /// A field and a property cannot share a name in one class, hence the 1 suffix on these
-         /// properties.
-         /// </summary>
-         private string TotalSaldo;
+         private string totalSaldo;
 
-         public string TotalSaldo1
+         public string TotalSaldo
          {
-             get { return TotalSaldo; }
-             set { TotalSaldo = value; }
+             get { return totalSaldo; }
+             set { totalSaldo = value; }
          }
-         private string ICMSDevido;
+         private string icmsDevido;
 
-         public string ICMSDevido1
+         public string ICMSDevido
          {
-             get { return ICMSDevido; }
-             set { ICMSDevido = value; }
+             get { return icmsDevido; }
+             set { icmsDevido = value; }
          }
-         private string ICMSRecolher;
+         private string icmsRecolher;
 
-         public string ICMSRecolher1
+         public string ICMSRecolher
          {
-             get { return ICMSRecolher; }
-             set { ICMSRecolher = value; }
+             get { return icmsRecolher; }
+             set { icmsRecolher = value; }
          }
         private string numParcelas;
 
